@@ -7,45 +7,7 @@ namespace BravaLor.Datasources.PerfectViewOnline.nl.perfectview.api {
     using System.Xml.Serialization;
     
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PerfectViewSoap", Namespace="https://Api.perfectview.nl")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PvApiResultOfObject))]
     public partial class PerfectView : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback RelationshipGetModifiedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipGetEmployeesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipGetEmployeesModifiedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipSearchByNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipSearchByName_V2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipSearchByEmailOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipSearchByFieldOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipSearchByMarkOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RelationshipGetMarksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProductGroupExistsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProductGroupGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProductGroupGetAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProductExistsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProductGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ProductGetAllOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://Api.perfectview.nl/RelationshipGetModified", RequestNamespace="https://Api.perfectview.nl", ResponseNamespace="https://Api.perfectview.nl", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
