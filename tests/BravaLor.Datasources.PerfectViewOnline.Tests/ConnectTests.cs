@@ -24,5 +24,43 @@ namespace BravaLor.Datasources.PerfectViewOnline.Tests {
                 Assert.True(result.Result.Succeeded);
             }
         }
+
+        [Fact]
+        public void ALocalDevelopmentAddressTurnsDefaultCredentialsOnUntilTheUrlLeavesIt() {
+            using (LibrarySettings.Pointing("http://localhost:1024/")) {
+                var client = new PerfectView();
+                Assert.True(client.UseDefaultCredentials);
+
+                client.Url = "http://LocalHost:5000/crm";
+                Assert.True(client.UseDefaultCredentials);
+
+                client.Url = "http://127.0.0.1:5000/crm";
+                Assert.False(client.UseDefaultCredentials);
+            }
+        }
+
+        [Fact]
+        public void OnlyLocalhostWithAPortOf1024OrAboveIsALocalDevelopmentAddress() {
+            foreach (string url in new[] { "http://localhost:1023/", "http://localhost/", "http://127.0.0.1:8080/" }) {
+                using (LibrarySettings.Pointing(url)) {
+                    Assert.False(new PerfectView().UseDefaultCredentials, url);
+                }
+            }
+        }
+
+        [Fact]
+        public void DefaultCredentialsSetByTheCallerStayWhenTheUrlMoves() {
+            using (LibrarySettings.Pointing("http://localhost:8080/")) {
+                var kept = new PerfectView();
+                kept.UseDefaultCredentials = true;
+                kept.Url = "http://127.0.0.1:5000/";
+                Assert.True(kept.UseDefaultCredentials);
+            }
+            using (LibrarySettings.Pointing("http://127.0.0.1:8080/")) {
+                var set = new PerfectView { UseDefaultCredentials = true };
+                set.Url = "http://127.0.0.1:5000/";
+                Assert.True(set.UseDefaultCredentials);
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using BravaLor.Datasources.PerfectViewOnline.nl.perfectview.api;
 
@@ -17,10 +18,32 @@ namespace BravaLor.Datasources.PerfectViewOnline.Tests {
         }
 
         public static string FromTestConfig() {
-            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/" + Default.GetType().FullName);
+            var file = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            var config = ConfigurationManager.OpenMappedExeConfiguration(file, ConfigurationUserLevel.None);
+            var section = (ClientSettingsSection)config.GetSection("applicationSettings/" + Default.GetType().FullName);
             string url = section.Settings.Get(Name).Value.ValueXml.InnerText;
             Default[Name] = url;
             return url;
+        }
+
+        // Points the setting at url until the result is disposed.
+        public static IDisposable Pointing(string url) {
+            var before = Default[Name];
+            Default[Name] = url;
+            return new Restore(() => Default[Name] = before);
+        }
+
+        private sealed class Restore : IDisposable {
+
+            private readonly Action undo;
+
+            public Restore(Action undo) {
+                this.undo = undo;
+            }
+
+            public void Dispose() {
+                this.undo();
+            }
         }
     }
 }
