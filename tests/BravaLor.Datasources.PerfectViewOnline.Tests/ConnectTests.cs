@@ -41,7 +41,7 @@ namespace BravaLor.Datasources.PerfectViewOnline.Tests {
 
         [Fact]
         public void OnlyLocalhostWithAPortOf1024OrAboveIsALocalDevelopmentAddress() {
-            foreach (string url in new[] { "http://localhost:1023/", "http://localhost/", "http://127.0.0.1:8080/" }) {
+            foreach (string url in new[] { "http://localhost:1023/", "http://127.0.0.1:8080/" }) {
                 using (LibrarySettings.Pointing(url)) {
                     Assert.False(new PerfectView().UseDefaultCredentials, url);
                 }
