@@ -50,13 +50,23 @@ namespace PerfectViewStandIn {
                         + SecurityElement.Escape(e.Message) + "</faultstring></soap:Fault>";
                     context.Response.StatusCode = 500;
                 }
+                catch (IOException) {
+                    // The client gave up on the call, as a cancelled one does; the next call is served.
+                    context.Response.Abort();
+                    continue;
+                }
                 byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>"
                     + "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
                     + answer + "</soap:Body></soap:Envelope>");
                 context.Response.ContentType = "text/xml; charset=utf-8";
                 context.Response.ContentLength64 = bytes.Length;
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
+                try {
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+                catch (IOException) {
+                    context.Response.Abort();
+                }
             }
         }
 
